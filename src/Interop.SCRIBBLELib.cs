@@ -1509,4 +1509,14 @@ namespace SCRIBBLELib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool SavePDFWithPermissions([MarshalAs(UnmanagedType.BStr)] string strOutputPDFFile, bool bFastWebAccess, int iEncrypeMode, bool bEnablePrint, bool bEnableHQPrint, bool bEnableModify, bool bEnableCopy, bool bEnableFillForm, bool bEnableModifyAnnotation, bool bEnableAssemblyDocument);
     }
+
+    /// <summary>
+    /// The turn that RotateMultiPage and RotateMultiPageOnly pass to the component, valued by the
+    /// degrees it names. It crosses Invoke as its underlying int.
+    /// </summary>
+    public enum ROTATE_TYPE {
+        Rotate90 = 90,
+        Rotate180 = 180,
+        Rotate270 = 270
+    }
 }
